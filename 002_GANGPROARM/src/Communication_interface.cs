@@ -1,3 +1,5 @@
+using FLASHPROARM;
+
 namespace GANGPROARM
 {
     /// <summary>
