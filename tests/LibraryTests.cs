@@ -12,10 +12,10 @@ namespace Tests
     /// </summary>
     public class LibraryTests
     {
-        static int Constant(Type owner, string name)
+        static int CommConstant(string word)
         {
-            FieldInfo field = owner.GetField(name);
-            Assert.True(field != null, owner.Name + " has no " + name);
+            FieldInfo field = typeof(GenericConstants).GetField("COMM_" + word);
+            Assert.True(field != null, "GenericConstants has no COMM_" + word);
             return (int)field.GetValue(null);
         }
 
@@ -28,8 +28,8 @@ namespace Tests
             foreach (Communication_type c in all.Skip(1))
             {
                 string[] words = c.name.Split(' ');
-                Assert.Equal(Constant(typeof(GenericConstants), "COMM_" + words[0]), (int)(c.type & ~3u));
-                Assert.Equal(Constant(typeof(GenericConstants), "COMM_" + words[^1].ToUpperInvariant()), (int)(c.type & 3u));
+                Assert.Equal(CommConstant(words[0]), (int)(c.type & ~3u));
+                Assert.Equal(CommConstant(words[^1].ToUpperInvariant()), (int)(c.type & 3u));
             }
             foreach (Communication_type c in FLASHPROARM.Communication_interface.list.Concat(GANGPROARM.Communication_interface.list))
                 Assert.Contains(all, a => a.type == c.type && a.name == c.name);
@@ -65,10 +65,10 @@ namespace Tests
         [Fact]
         public void LibraryStatusCodesRunFrom519To573()
         {
-            string[] names = typeof(ARMErrorList).GetFields().Select(f => f.Name).ToArray();
-            int first = Array.IndexOf(names, "STATUS_SELECTED_MCU_METADATA_ERROR");
-            int last = Array.IndexOf(names, "STATUS_RETAIN_MODEL_SIZE_TOO_BIG");
-            int[] codes = names[first..(last + 1)].Select(n => Constant(typeof(ARMErrorList), n)).OrderBy(v => v).ToArray();
+            FieldInfo[] fields = typeof(ARMErrorList).GetFields();
+            int first = Array.FindIndex(fields, f => f.Name == "STATUS_SELECTED_MCU_METADATA_ERROR");
+            int last = Array.FindIndex(fields, f => f.Name == "STATUS_RETAIN_MODEL_SIZE_TOO_BIG");
+            int[] codes = fields[first..(last + 1)].Select(f => (int)f.GetValue(null)).OrderBy(v => v).ToArray();
             Assert.Equal(Enumerable.Range(519, 573 - 519 + 1), codes);
             Assert.Equal(0, ARMErrorList.ERR_NONE);
             Assert.True(ARMErrorList.STATUS_IMAGE_DESTINATION > 573);
