@@ -14,9 +14,7 @@ namespace Tests
     {
         static int CommConstant(string word)
         {
-            FieldInfo field = typeof(GenericConstants).GetField("COMM_" + word);
-            Assert.True(field != null, "GenericConstants has no COMM_" + word);
-            return (int)field.GetValue(null);
+            return (int)typeof(GenericConstants).GetField("COMM_" + word).GetValue(null);
         }
 
         [Fact]
@@ -69,7 +67,7 @@ namespace Tests
             int first = Array.FindIndex(fields, f => f.Name == "STATUS_SELECTED_MCU_METADATA_ERROR");
             int last = Array.FindIndex(fields, f => f.Name == "STATUS_RETAIN_MODEL_SIZE_TOO_BIG");
             int[] codes = fields[first..(last + 1)].Select(f => (int)f.GetValue(null)).OrderBy(v => v).ToArray();
-            Assert.Equal(Enumerable.Range(519, 573 - 519 + 1), codes);
+            Assert.Equal(Enumerable.Range(519, 55), codes);
             Assert.Equal(0, ARMErrorList.ERR_NONE);
             Assert.True(ARMErrorList.STATUS_IMAGE_DESTINATION > 573);
         }
