@@ -11,15 +11,15 @@ namespace FLASHPROARM
         /// display order.
         /// </summary>
         public static readonly Communication_type[] list = {
-            new Communication_type(18u, "JTAG Fast"),
-            new Communication_type(17u, "JTAG Medium"),
-            new Communication_type(16u, "JTAG Slow"),
-            new Communication_type(34u, "SWD Fast"),
-            new Communication_type(33u, "SWD Medium"),
-            new Communication_type(32u, "SWD Slow"),
-            new Communication_type(10u, "cJTAG Fast"),
-            new Communication_type(9u, "cJTAG Medium"),
-            new Communication_type(8u, "cJTAG Slow")
+            new Communication_type(GenericConstants.COMM_JTAG_FAST, "JTAG Fast"),
+            new Communication_type(GenericConstants.COMM_JTAG_MED, "JTAG Medium"),
+            new Communication_type(GenericConstants.COMM_JTAG_SLOW, "JTAG Slow"),
+            new Communication_type(GenericConstants.COMM_SWD_FAST, "SWD Fast"),
+            new Communication_type(GenericConstants.COMM_SWD_MED, "SWD Medium"),
+            new Communication_type(GenericConstants.COMM_SWD_SLOW, "SWD Slow"),
+            new Communication_type(GenericConstants.COMM_cJTAG_FAST, "cJTAG Fast"),
+            new Communication_type(GenericConstants.COMM_cJTAG_MED, "cJTAG Medium"),
+            new Communication_type(GenericConstants.COMM_cJTAG_SLOW, "cJTAG Slow")
         };
     }
 
