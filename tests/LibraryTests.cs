@@ -7,8 +7,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// One test a job of the two libraries: the interface choices, the selected chip's list, the
-    /// chip record and the status codes.
+    /// Tests of the two libraries: the interface choices, the selected chip's list, the chip record
+    /// and the status codes.
     /// </summary>
     public class LibraryTests
     {
